@@ -53,6 +53,14 @@ namespace com.FENVETEC.MobileThird
 
 			// An explicit JSON null replaces the empty-array default, so both null and empty lists
 			// leave the result empty.
+#if UNITY_IOS
+			if (this.iosBannerIds != null
+				&& this.iosBannerIds.Length > 0)
+			{
+				int number = this.iosBannerIds.Length;
+				result = this.iosBannerIds[UnityEngine.Random.Range(0, number)];
+			}
+#else
 			if (this.androidBannerIds != null
 				&& this.androidBannerIds.Length > 0)
 			{
@@ -61,6 +69,7 @@ namespace com.FENVETEC.MobileThird
 				// is 0, 1 or 2; repeated calls may pick different IDs.
 				result = this.androidBannerIds[UnityEngine.Random.Range(0, number)];
 			}
+#endif
 
 			return result;
 		}
@@ -72,6 +81,14 @@ namespace com.FENVETEC.MobileThird
 		public string GetInterstitialId()
 		{
 			string result = string.Empty;
+#if UNITY_IOS
+			if(this.iosInterstitialIds != null
+				&& this.iosInterstitialIds.Length > 0)
+			{
+				int number = this.iosInterstitialIds.Length;
+				result = this.iosInterstitialIds[UnityEngine.Random.Range(0, number)];
+			}
+#else
 			if(this.androidInterstitialIds != null
 				&& this.androidInterstitialIds.Length > 0)
 			{
@@ -79,6 +96,7 @@ namespace com.FENVETEC.MobileThird
 				// Same exclusive upper bound, so the index stays inside the array.
 				result = this.androidInterstitialIds[UnityEngine.Random.Range(0, number)];
 			}
+#endif
 
 			return result;
 		}
@@ -90,12 +108,21 @@ namespace com.FENVETEC.MobileThird
 		public string GetRewardId()
 		{
 			string result = string.Empty;
+#if UNITY_IOS
+			if (this.iosRewardIds != null
+				&& this.iosRewardIds.Length > 0)
+			{
+				int number = this.iosRewardIds.Length;
+				result = this.iosRewardIds[UnityEngine.Random.Range(0, number)];
+			}
+#else
 			if (this.androidRewardIds != null
 				&& this.androidRewardIds.Length > 0)
 			{
 				int number = this.androidRewardIds.Length;
 				result = this.androidRewardIds[UnityEngine.Random.Range(0, number)];
 			}
+#endif
 
 			return result;
 		}

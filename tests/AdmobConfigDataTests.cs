@@ -7,6 +7,12 @@ using com.FENVETEC.MobileThird;
 
 public class AdmobConfigDataTests
 {
+#if UNITY_IOS
+	private const string Platform = "ios";
+#else
+	private const string Platform = "android";
+#endif
+
 	[Fact]
 	public void ReadsJsonKeepingDefaultsForMissingKeysAndNullForNull()
 	{
@@ -22,19 +28,19 @@ public class AdmobConfigDataTests
 	[Fact]
 	public void GetBannerIdPicksEachConfiguredId()
 	{
-		AssertPicksEach("android_banner_ids", config => config.GetBannerId());
+		AssertPicksEach(Platform + "_banner_ids", config => config.GetBannerId());
 	}
 
 	[Fact]
 	public void GetInterstitialIdPicksEachConfiguredId()
 	{
-		AssertPicksEach("android_interstitial_ids", config => config.GetInterstitialId());
+		AssertPicksEach(Platform + "_interstitial_ids", config => config.GetInterstitialId());
 	}
 
 	[Fact]
 	public void GetRewardIdPicksEachConfiguredId()
 	{
-		AssertPicksEach("android_reward_ids", config => config.GetRewardId());
+		AssertPicksEach(Platform + "_reward_ids", config => config.GetRewardId());
 	}
 
 	private static void AssertPicksEach(string key, Func<AdmobConfigData, string> pick)
