@@ -57,17 +57,15 @@ namespace com.FENVETEC.MobileThird
 			if (this.iosBannerIds != null
 				&& this.iosBannerIds.Length > 0)
 			{
-				int number = this.iosBannerIds.Length;
-				result = this.iosBannerIds[UnityEngine.Random.Range(0, number)];
+				result = this.iosBannerIds[UnityEngine.Random.Range(0, this.iosBannerIds.Length)];
 			}
 #else
 			if (this.androidBannerIds != null
 				&& this.androidBannerIds.Length > 0)
 			{
-				int number = this.androidBannerIds.Length;
 				// Unity's integer Random.Range excludes its upper bound, so with 3 IDs the index
 				// is 0, 1 or 2; repeated calls may pick different IDs.
-				result = this.androidBannerIds[UnityEngine.Random.Range(0, number)];
+				result = this.androidBannerIds[UnityEngine.Random.Range(0, this.androidBannerIds.Length)];
 			}
 #endif
 
@@ -85,16 +83,14 @@ namespace com.FENVETEC.MobileThird
 			if(this.iosInterstitialIds != null
 				&& this.iosInterstitialIds.Length > 0)
 			{
-				int number = this.iosInterstitialIds.Length;
-				result = this.iosInterstitialIds[UnityEngine.Random.Range(0, number)];
+				result = this.iosInterstitialIds[UnityEngine.Random.Range(0, this.iosInterstitialIds.Length)];
 			}
 #else
 			if(this.androidInterstitialIds != null
 				&& this.androidInterstitialIds.Length > 0)
 			{
-				int number = this.androidInterstitialIds.Length;
 				// Same exclusive upper bound, so the index stays inside the array.
-				result = this.androidInterstitialIds[UnityEngine.Random.Range(0, number)];
+				result = this.androidInterstitialIds[UnityEngine.Random.Range(0, this.androidInterstitialIds.Length)];
 			}
 #endif
 
@@ -112,15 +108,13 @@ namespace com.FENVETEC.MobileThird
 			if (this.iosRewardIds != null
 				&& this.iosRewardIds.Length > 0)
 			{
-				int number = this.iosRewardIds.Length;
-				result = this.iosRewardIds[UnityEngine.Random.Range(0, number)];
+				result = this.iosRewardIds[UnityEngine.Random.Range(0, this.iosRewardIds.Length)];
 			}
 #else
 			if (this.androidRewardIds != null
 				&& this.androidRewardIds.Length > 0)
 			{
-				int number = this.androidRewardIds.Length;
-				result = this.androidRewardIds[UnityEngine.Random.Range(0, number)];
+				result = this.androidRewardIds[UnityEngine.Random.Range(0, this.androidRewardIds.Length)];
 			}
 #endif
 
